@@ -1,0 +1,23 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.Common.v1.DTO {
+
+  /// <summary>Message CommonGetPageReqDto of api/common/v1/common-dtos.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class CommonGetPageReqDto : global::App.Grpc.Protobuf.ProtoMessage<CommonGetPageReqDto> {
+    private static readonly pb::MessageParser<CommonGetPageReqDto> _parser = new pb::MessageParser<CommonGetPageReqDto>(() => new CommonGetPageReqDto());
+    public static pb::MessageParser<CommonGetPageReqDto> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public int PageNumber { get; set; }
+    public int PageSize { get; set; }
+  }
+}
+
+#endregion Designer generated code

@@ -1,0 +1,25 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
+
+  /// <summary>Message APIKeysSettingResDtoMessageV1 of api/paymentmanagement/v1/apikeyssetting-v1-dto.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class APIKeysSettingResDtoMessageV1 : global::App.Grpc.Protobuf.ProtoMessage<APIKeysSettingResDtoMessageV1> {
+    private static readonly pb::MessageParser<APIKeysSettingResDtoMessageV1> _parser = new pb::MessageParser<APIKeysSettingResDtoMessageV1>(() => new APIKeysSettingResDtoMessageV1());
+    public static pb::MessageParser<APIKeysSettingResDtoMessageV1> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.ApikeyssettingV1DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new();
+    public global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.APIKeysSettingResV1 Data { get; set; }
+  }
+}
+
+#endregion Designer generated code

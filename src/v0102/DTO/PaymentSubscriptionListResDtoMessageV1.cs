@@ -1,0 +1,25 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
+
+  /// <summary>Message PaymentSubscriptionListResDtoMessageV1 of api/paymentmanagement/v1/paymentsubscription-v1-dto.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class PaymentSubscriptionListResDtoMessageV1 : global::App.Grpc.Protobuf.ProtoMessage<PaymentSubscriptionListResDtoMessageV1> {
+    private static readonly pb::MessageParser<PaymentSubscriptionListResDtoMessageV1> _parser = new pb::MessageParser<PaymentSubscriptionListResDtoMessageV1>(() => new PaymentSubscriptionListResDtoMessageV1());
+    public static pb::MessageParser<PaymentSubscriptionListResDtoMessageV1> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymentsubscriptionV1DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymentSubscriptionListResV1 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new();
+    public string Title { get; set; }
+  }
+}
+
+#endregion Designer generated code

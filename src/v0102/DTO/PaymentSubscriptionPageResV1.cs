@@ -1,0 +1,23 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
+
+  /// <summary>Message PaymentSubscriptionPageResV1 of api/paymentmanagement/v1/paymentsubscription-v1-dto.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class PaymentSubscriptionPageResV1 : global::App.Grpc.Protobuf.ProtoMessage<PaymentSubscriptionPageResV1> {
+    private static readonly pb::MessageParser<PaymentSubscriptionPageResV1> _parser = new pb::MessageParser<PaymentSubscriptionPageResV1>(() => new PaymentSubscriptionPageResV1());
+    public static pb::MessageParser<PaymentSubscriptionPageResV1> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymentsubscriptionV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymentSubscriptionResV1> Items { get; } = new();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+}
+
+#endregion Designer generated code

@@ -1,0 +1,22 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
+
+  /// <summary>Message PaymentTransactionListResV1 of api/paymentmanagement/v1/paymenttransaction-v1-dto.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class PaymentTransactionListResV1 : global::App.Grpc.Protobuf.ProtoMessage<PaymentTransactionListResV1> {
+    private static readonly pb::MessageParser<PaymentTransactionListResV1> _parser = new pb::MessageParser<PaymentTransactionListResV1>(() => new PaymentTransactionListResV1());
+    public static pb::MessageParser<PaymentTransactionListResV1> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymenttransactionV1DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymentTransactionResV1> Items { get; } = new();
+  }
+}
+
+#endregion Designer generated code

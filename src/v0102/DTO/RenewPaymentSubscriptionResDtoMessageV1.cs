@@ -1,0 +1,25 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
+
+  /// <summary>Message RenewPaymentSubscriptionResDtoMessageV1 of api/paymentmanagement/v1/paymentsubscription-v1-dto.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class RenewPaymentSubscriptionResDtoMessageV1 : global::App.Grpc.Protobuf.ProtoMessage<RenewPaymentSubscriptionResDtoMessageV1> {
+    private static readonly pb::MessageParser<RenewPaymentSubscriptionResDtoMessageV1> _parser = new pb::MessageParser<RenewPaymentSubscriptionResDtoMessageV1>(() => new RenewPaymentSubscriptionResDtoMessageV1());
+    public static pb::MessageParser<RenewPaymentSubscriptionResDtoMessageV1> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymentsubscriptionV1DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.RenewPaymentSubscriptionResV1 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new();
+    public string Title { get; set; }
+  }
+}
+
+#endregion Designer generated code

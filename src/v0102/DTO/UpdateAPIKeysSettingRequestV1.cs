@@ -1,0 +1,28 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
+
+  /// <summary>Message UpdateAPIKeysSettingRequestV1 of api/paymentmanagement/v1/apikeyssetting-v1-dto.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class UpdateAPIKeysSettingRequestV1 : global::App.Grpc.Protobuf.ProtoMessage<UpdateAPIKeysSettingRequestV1> {
+    private static readonly pb::MessageParser<UpdateAPIKeysSettingRequestV1> _parser = new pb::MessageParser<UpdateAPIKeysSettingRequestV1>(() => new UpdateAPIKeysSettingRequestV1());
+    public static pb::MessageParser<UpdateAPIKeysSettingRequestV1> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.ApikeyssettingV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string SecretKey { get; set; } = "";
+    public string PublishableKey { get; set; }
+    public global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.TypyEnumV1 Type { get; set; }
+    public string Password { get; set; }
+    public string TerminalId { get; set; }
+    public bool IsEnabled { get; set; }
+  }
+}
+
+#endregion Designer generated code

@@ -1,0 +1,26 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
+
+  /// <summary>Message UpdatePaymentCustomerInfoReqDto of api/paymentmanagement/v1/paymentcustomerinfo-v1-dto.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class UpdatePaymentCustomerInfoReqDto : global::App.Grpc.Protobuf.ProtoMessage<UpdatePaymentCustomerInfoReqDto> {
+    private static readonly pb::MessageParser<UpdatePaymentCustomerInfoReqDto> _parser = new pb::MessageParser<UpdatePaymentCustomerInfoReqDto>(() => new UpdatePaymentCustomerInfoReqDto());
+    public static pb::MessageParser<UpdatePaymentCustomerInfoReqDto> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymentcustomerinfoV1DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string FirstName { get; set; }
+    public string LastName { get; set; }
+    public string Email { get; set; }
+    public string PhoneNo { get; set; }
+  }
+}
+
+#endregion Designer generated code

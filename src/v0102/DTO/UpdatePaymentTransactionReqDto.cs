@@ -1,0 +1,32 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
+
+  /// <summary>Message UpdatePaymentTransactionReqDto of api/paymentmanagement/v1/paymenttransaction-v1-dto.proto; ProtoMessage does its protobuf work.</summary>
+  public sealed class UpdatePaymentTransactionReqDto : global::App.Grpc.Protobuf.ProtoMessage<UpdatePaymentTransactionReqDto> {
+    private static readonly pb::MessageParser<UpdatePaymentTransactionReqDto> _parser = new pb::MessageParser<UpdatePaymentTransactionReqDto>(() => new UpdatePaymentTransactionReqDto());
+    public static pb::MessageParser<UpdatePaymentTransactionReqDto> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymenttransactionV1DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string PaymentBillId { get; set; }
+    public string PaymentProviderSystemName { get; set; }
+    public string PaymentBrand { get; set; }
+    public global::App.Grpc.Protobuf.PaymentManagement.v0102.DTO.PaymentCardInfoV1 CardInfo { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new();
+    public string InternalRefId { get; set; }
+    public bool? CustomerAgreedToStorePaymentMethod { get; set; }
+    public string UseCustomerPaymentMethodId { get; set; }
+    public bool IsRecurringPayment { get; set; }
+    public bool UsePaymentProviderInvoicing { get; set; }
+  }
+}
+
+#endregion Designer generated code
