@@ -76,21 +76,22 @@ namespace App.Grpc.Protobuf.Tests {
 
     [Fact]
     public void MergingJoinsNestedMessagesAppendsListsAndReplacesMapEntriesByKey() {
-      var target = new PaymentBillResDtoMessageV1 { Data = new PaymentBillResV1 { Id = "bill-1", Amount = 5 } };
-      target.Data.Items.Add(new PaymentBillItemResV1 { Id = "item-1" });
-      target.Errors["a"] = "1";
-      target.Errors["b"] = "2";
-      var other = new PaymentBillResDtoMessageV1 { Data = new PaymentBillResV1 { Currency = "SAR" } };
-      other.Data.Items.Add(new PaymentBillItemResV1 { Id = "item-2" });
-      other.Errors["b"] = "3";
+      var target = new CreatePaymentBillReqDto { Amount = 5, CustomerInfo = new CreatePaymentCustomerInfoReqDto { FirstName = "Sara" } };
+      target.Items.Add(new CreatePaymentBillItemReqDto { ProductName = "Plan" });
+      target.CustomFields["a"] = "1";
+      target.CustomFields["b"] = "2";
+      var other = new CreatePaymentBillReqDto { Currency = "SAR", CustomerInfo = new CreatePaymentCustomerInfoReqDto { LastName = "Ali" } };
+      other.Items.Add(new CreatePaymentBillItemReqDto { ProductName = "Fee" });
+      other.CustomFields["b"] = "3";
 
+      var read = CreatePaymentBillReqDto.Parser.ParseFrom([.. target.ToByteArray(), .. other.ToByteArray()]);
       target.MergeFrom(other);
-      Assert.Equal("bill-1", target.Data.Id);
-      Assert.Equal(5, target.Data.Amount);
-      Assert.Equal("SAR", target.Data.Currency);
-      Assert.Equal(new[] { "item-1", "item-2" }, new[] { target.Data.Items[0].Id, target.Data.Items[1].Id });
-      Assert.Equal("1", target.Errors["a"]);
-      Assert.Equal("3", target.Errors["b"]);
+      foreach (var result in new[] { target, read }) {
+        Assert.Equal((5.0, "SAR"), (result.Amount, result.Currency));
+        Assert.Equal(("Sara", "Ali"), (result.CustomerInfo.FirstName, result.CustomerInfo.LastName));
+        Assert.Equal(new[] { "Plan", "Fee" }, new[] { result.Items[0].ProductName, result.Items[1].ProductName });
+        Assert.Equal(("1", "3", 2), (result.CustomFields["a"], result.CustomFields["b"], result.CustomFields.Count));
+      }
     }
 
     [Fact]
