@@ -19,8 +19,8 @@ namespace App.Grpc.Protobuf {
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public abstract class ProtoMessage<T> : pb::IMessage<T>, pb::IBufferMessage where T : ProtoMessage<T>, new() {
     /// <summary>
-    /// Built on first use, not in a static initializer: the holder's static constructor reads each
-    /// class's Parser while the descriptor it would need is still being built.
+    /// Built on first use: the descriptor comes from the holder, whose static constructor reads the
+    /// class's Parser while it builds that descriptor.
     /// </summary>
     private static MessageLayout layout;
     private pb::UnknownFieldSet _unknownFields;
