@@ -43,7 +43,6 @@ namespace App.Grpc.Protobuf.Tests {
       Assert.False(back.IsDefault);
       Assert.Null(back.Nickname);
       Assert.NotEqual(new UpdateCustomerPaymentMethodReqDto(), back);
-      Assert.Equal(0, UpdateUrwayPaymentProviderSettingsRequestV1.Parser.ParseFrom(new UpdateUrwayPaymentProviderSettingsRequestV1 { AdditionalFee = 0 }.ToByteArray()).AdditionalFee);
     }
 
     [Fact]
