@@ -240,7 +240,8 @@ namespace App.Grpc.Protobuf {
       if (Descriptor.IsMap) {
         ((pbc::MapField<string, string>) current).MergeFrom((pbc::MapField<string, string>) value);
       } else if (Descriptor.IsRepeated) {
-        foreach (object item in (sc::IList) value) {
+        // A copy of other's list, so that a message merged into itself adds its entries once.
+        foreach (object item in new sc::ArrayList((sc::IList) value)) {
           ((sc::IList) current).Add(item);
         }
       } else if (IsUnset(value) || (wrappedValue != null && current != null && IsDefault(value))) {

@@ -1,3 +1,4 @@
+using System.Linq;
 using App.Grpc.Protobuf.Common.v1.DTO;
 using App.Grpc.Protobuf.PaymentManagement.v0102.DTO;
 using App.Grpc.Protobuf.PaymentManagement.v1.DTO;
@@ -91,6 +92,8 @@ namespace App.Grpc.Protobuf.Tests {
         Assert.Equal(new[] { "Plan", "Fee" }, new[] { result.Items[0].ProductName, result.Items[1].ProductName });
         Assert.Equal(("1", "3", 2), (result.CustomFields["a"], result.CustomFields["b"], result.CustomFields.Count));
       }
+      target.MergeFrom(target);
+      Assert.Equal(new[] { "Plan", "Fee", "Plan", "Fee" }, target.Items.Select(item => item.ProductName));
     }
 
     [Fact]

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.PaymentManagement.v1 {
 
-  /// <summary>Holder for reflection information generated from paymentmanagement/v1/paymentbill-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/paymentmanagement/v1/paymentbill-v1.proto</summary>
   public static partial class PaymentbillV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for paymentmanagement/v1/paymentbill-v1.proto</summary>
+    /// <summary>File descriptor for api/paymentmanagement/v1/paymentbill-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
