@@ -5,7 +5,7 @@ using Xunit;
 
 namespace App.Grpc.Protobuf.Tests {
 
-  /// <summary>What every job test does: bytes and back, and a service method's classes.</summary>
+  /// <summary>What every area test does: bytes and back, and a service method's classes.</summary>
   internal static class TestWire {
     /// <summary>Writes the message, parses it with the parser its descriptor names, and checks both agree.</summary>
     public static T RoundTrip<T>(T message) where T : IMessage<T> {

@@ -56,7 +56,7 @@ namespace App.Grpc.Protobuf.Tests {
       Assert.Equal("pm-1", merged.Id);
       Assert.Equal("pm-1", read.Id);
 
-      // The first commit's class keeps the same rule in its own code.
+      // The hand-written class keeps the same rule in its own code.
       var handTarget = new AddCustomerPaymentMethodReqDto { DisplayLabel = "A", ExpiryMonth = 12, SupportRecurringPayment = true };
       var handOther = new AddCustomerPaymentMethodReqDto { DisplayLabel = "", ExpiryMonth = 0, SupportRecurringPayment = false, Nickname = "", Token = "t2" };
       var handMerged = handTarget.Clone();

@@ -8,8 +8,8 @@ using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.PaymentManagement.v0102.DTO {
 
   /// <summary>
-  /// Holder for reflection information generated from api/paymentmanagement/v1/stripepayment-v1-dto.proto. The first commit lacked this file: its
-  /// schema was written from the service methods and DTO files that use its messages.
+  /// Holder for reflection information generated from api/paymentmanagement/v1/stripepayment-v1-dto.proto. Its schema was worked out from the
+  /// service methods and DTO files that use its messages.
   /// </summary>
   public static class StripepaymentV1DtoReflection {
 
